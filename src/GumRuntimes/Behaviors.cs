@@ -55,6 +55,14 @@ namespace AbbatoirIntergrade.GumRuntimes
         PushedOff
     }
 
+    public enum ScrollBarBehaviorScrollBarCategory
+    {
+    }
+
+    public enum SliderBehaviorSliderCategory
+    {
+    }
+
     /// <summary>
     /// Selected takes the place of the Pushed state used by the button-like categories.
     /// </summary>

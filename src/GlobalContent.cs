@@ -1,0 +1,9 @@
+namespace AbbatoirIntergrade
+{
+    public static partial class GlobalContent
+    {
+        public static void Initialize()
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+// Stand-in for the FlatRedBall engine: FlatRedBallServices, the engine's entry point (start-up, per-frame update, draw).
+using System;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace FlatRedBall
+{
+    public static class FlatRedBallServices
+    {
+        public const string GlobalContentManager = "Global";
+
+        public static Random Random { get; } = new Random();
+
+        public static Game Game { get; private set; }
+
+        public static GraphicsDeviceManager GraphicsDeviceManager { get; private set; }
+
+        public static GraphicsDevice GraphicsDevice => Game?.GraphicsDevice;
+
+        public static void InitializeFlatRedBall(Game game, GraphicsDeviceManager graphics)
+        {
+            Game = game;
+            GraphicsDeviceManager = graphics;
+        }
+
+        public static void Update(GameTime gameTime)
+        {
+            TimeManager.Update(gameTime);
+            Instructions.InstructionManager.Update();
+            StateInterpolationPlugin.TweenerManager.Self.Update();
+        }
+
+        /// <summary>Nothing is drawn by the stand-in: the screen is cleared.</summary>
+        public static void Draw()
+        {
+            GraphicsDevice.Clear(Color.Black);
+        }
+    }
+}
