@@ -1,5 +1,7 @@
 // Stand-in for the FlatRedBall engine: FlatRedBallServices, the engine's entry point (start-up, per-frame update, draw).
 using System;
+using System.Collections.Generic;
+using FlatRedBall.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
@@ -16,6 +18,24 @@ namespace FlatRedBall
         public static GraphicsDeviceManager GraphicsDeviceManager { get; private set; }
 
         public static GraphicsDevice GraphicsDevice => Game?.GraphicsDevice;
+
+        static readonly Dictionary<string, ContentManager> mContentManagers = new Dictionary<string, ContentManager>();
+
+        public static ContentManager GetContentManagerByName(string contentManagerName)
+        {
+            if (!mContentManagers.TryGetValue(contentManagerName, out var contentManager))
+            {
+                contentManager = new ContentManager(contentManagerName);
+                mContentManagers.Add(contentManagerName, contentManager);
+            }
+            return contentManager;
+        }
+
+        /// <summary>Loads a file once per content manager (see ContentManager.Load).</summary>
+        public static T Load<T>(string fileName, string contentManagerName)
+        {
+            return GetContentManagerByName(contentManagerName).Load<T>(fileName);
+        }
 
         public static void InitializeFlatRedBall(Game game, GraphicsDeviceManager graphics)
         {
