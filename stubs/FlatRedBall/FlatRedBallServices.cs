@@ -46,7 +46,10 @@ namespace FlatRedBall
         public static void Update(GameTime gameTime)
         {
             TimeManager.Update(gameTime);
+            Gui.GuiManager.Control();
             Instructions.InstructionManager.Update();
+            SpriteManager.Update();
+            Math.Geometry.ShapeManager.Update();
             StateInterpolationPlugin.TweenerManager.Self.Update();
         }
 

@@ -67,7 +67,7 @@ namespace FlatRedBall.Glue.StateInterpolation
             {
                 return;
             }
-            mElapsed = Math.Min(mElapsed + secondsPassed, mDuration);
+            mElapsed = System.Math.Min(mElapsed + secondsPassed, mDuration);
             var ratio = mDuration <= 0 ? 1 : mElapsed / mDuration;
             Position = mFrom + (mTo - mFrom) * Ease(ratio);
             PositionChanged?.Invoke(Position);
@@ -94,8 +94,8 @@ namespace FlatRedBall.Glue.StateInterpolation
                         return t <= 0 ? 0 : 1;
                     }
                     return mEasing == Easing.Out
-                        ? 1 - (float)Math.Pow(2, -10 * t)
-                        : t < .5f ? .5f * (float)Math.Pow(2, 20 * t - 10) : 1 - .5f * (float)Math.Pow(2, 10 - 20 * t);
+                        ? 1 - (float)System.Math.Pow(2, -10 * t)
+                        : t < .5f ? .5f * (float)System.Math.Pow(2, 20 * t - 10) : 1 - .5f * (float)System.Math.Pow(2, 10 - 20 * t);
                 default:
                     return t;
             }

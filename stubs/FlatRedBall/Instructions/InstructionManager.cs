@@ -8,6 +8,17 @@ namespace FlatRedBall.Instructions
     {
         public static List<Instruction> Instructions { get; } = new List<Instruction>();
 
+        /// <summary>Objects that keep moving while the game is paused.</summary>
+        public static List<PositionedObject> ObjectsIgnoringPausing { get; } = new List<PositionedObject>();
+
+        public static void IgnorePausingFor(PositionedObject positionedObject)
+        {
+            if (!ObjectsIgnoringPausing.Contains(positionedObject))
+            {
+                ObjectsIgnoringPausing.Add(positionedObject);
+            }
+        }
+
         /// <summary>Runs, in time order, every instruction whose time has come; an instruction may queue more.</summary>
         public static void Update()
         {

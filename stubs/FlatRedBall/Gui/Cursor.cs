@@ -1,0 +1,67 @@
+// Stand-in for the FlatRedBall engine: the Cursor (the mouse in world coordinates of a 2D camera at the origin, one unit a pixel), GuiManager and IClickable.
+using FlatRedBall.Graphics;
+using Microsoft.Xna.Framework.Input;
+
+namespace FlatRedBall.Gui
+{
+    public class Cursor
+    {
+        /// <summary>Pixels from the left and top of the window.</summary>
+        public float ScreenX { get; private set; }
+        public float ScreenY { get; private set; }
+
+        public float WorldX => ScreenX - FlatRedBallServices.GraphicsDevice.Viewport.Width / 2f;
+
+        /// <summary>World Y grows upward.</summary>
+        public float WorldY => FlatRedBallServices.GraphicsDevice.Viewport.Height / 2f - ScreenY;
+
+        public bool PrimaryDown { get; private set; }
+
+        /// <summary>True on the frame the primary button is released.</summary>
+        public bool PrimaryClick { get; private set; }
+
+        /// <summary>Takes the mouse's state for this frame.</summary>
+        public void Update(MouseState state)
+        {
+            var wasDown = PrimaryDown;
+            ScreenX = state.X;
+            ScreenY = state.Y;
+            PrimaryDown = state.LeftButton == ButtonState.Pressed;
+            PrimaryClick = wasDown && !PrimaryDown;
+        }
+
+        /// <summary>Whether the cursor is on the layer; layers cover the whole window.</summary>
+        public bool IsOn(Layer layer)
+        {
+            var viewport = FlatRedBallServices.GraphicsDevice.Viewport;
+            return ScreenX >= 0 && ScreenY >= 0 && ScreenX < viewport.Width && ScreenY < viewport.Height;
+        }
+
+        /// <summary>Whether the cursor is within the sprite's rectangle (turned by its Z rotation).</summary>
+        public bool IsOn3D(Sprite sprite, Layer layer)
+        {
+            var x = WorldX - sprite.X;
+            var y = WorldY - sprite.Y;
+            var cos = System.MathF.Cos(-sprite.RotationZ);
+            var sin = System.MathF.Sin(-sprite.RotationZ);
+            return System.Math.Abs(x * cos - y * sin) <= sprite.Width / 2
+                && System.Math.Abs(x * sin + y * cos) <= sprite.Height / 2;
+        }
+    }
+
+    public static class GuiManager
+    {
+        public static Cursor Cursor { get; } = new Cursor();
+
+        /// <summary>Called by the engine every frame.</summary>
+        public static void Control()
+        {
+            Cursor.Update(Mouse.GetState());
+        }
+    }
+
+    public interface IClickable
+    {
+        bool HasCursorOver(Cursor cursor);
+    }
+}
