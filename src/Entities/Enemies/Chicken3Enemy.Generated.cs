@@ -1,5 +1,4 @@
 using AbbatoirIntergrade.Entities;
-using AbbatoirIntergrade.FactoryInterfaces;
 #if XNALIKE
 namespace AbbatoirIntergrade.Entities.Enemies
 #elif FRB_MDX

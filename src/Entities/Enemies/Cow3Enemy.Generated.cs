@@ -433,10 +433,10 @@ namespace AbbatoirIntergrade.Entities.Enemies
             {
                 FlatRedBall.SpriteManager.RemoveSpriteOneWay(LightSprite);
             }
-            // With clear set to false, the circle stays in the collection after leaving the
+            // With clearThis set to false, the circle stays in the collection after leaving the
             // managers. mGeneratedCollision is created in PostInitialize, so Destroy and
             // RemoveFromManagers both need PostInitialize to have run first.
-            mGeneratedCollision.RemoveFromManagers(clear: false);
+            mGeneratedCollision.RemoveFromManagers(clearThis: false);
             CustomDestroy();
         }
         /// <summary>
@@ -576,7 +576,7 @@ namespace AbbatoirIntergrade.Entities.Enemies
             }
             // This does the same removals as Destroy, but without returning the instance to the
             // factory or calling CustomDestroy.
-            mGeneratedCollision.RemoveFromManagers(clear: false);
+            mGeneratedCollision.RemoveFromManagers(clearThis: false);
         }
         /// <summary>
         /// This reapplies the same sprite, circle and shadow values as PostInitialize, plus the

@@ -8,16 +8,9 @@ using FlatRedBall.Math.Geometry;
 using AbbatoirIntergrade.DataTypes;
 using AbbatoirIntergrade.Entities.Enemies;
 using AbbatoirIntergrade.Entities.BaseEntities;
-using AbbatoirIntergrade.Entities.NPCs;
-using AbbatoirIntergrade.Entities.Systems;
-using AbbatoirIntergrade.Extensions;
 using AbbatoirIntergrade.Factories;
-using Accord.Neuro;
-using Accord.Neuro.Networks;
-using Keen;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
-using MoreLinq;
 using System;
 using FlatRedBall.Graphics.Animation;
 
