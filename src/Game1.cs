@@ -16,6 +16,7 @@ namespace AbbatoirIntergrade
         {
             FlatRedBallServices.InitializeFlatRedBall(this, graphics);
             GlobalContent.Initialize();
+            FlatRedBall.Gum.GumIdbExtensions.RegisterTypes();
             FlatRedBall.Screens.ScreenManager.Start(typeof(AbbatoirIntergrade.Screens.GameScreen));
 
             base.Initialize();

@@ -7,6 +7,8 @@ namespace AbbatoirIntergrade
 
         public static void Initialize()
         {
+            GumProject = Gum.DataTypes.GumProjectSave.Load(FlatRedBall.IO.FileManager.RelativeDirectory + "content/gumproject/gumproject.gumx");
+            Gum.Managers.ObjectFinder.Self.GumProjectSave = GumProject;
         }
     }
 }

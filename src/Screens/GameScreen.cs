@@ -6,8 +6,19 @@ namespace AbbatoirIntergrade.Screens
         {
         }
 
+        AbbatoirIntergrade.GumRuntimes.GameScreenGumRuntime GameScreenGum;
+
         public override void Initialize(bool addToManagers)
         {
+            // Gum elements load their files through this screen's content manager.
+            var contentManagerWrapper = new FlatRedBall.Gum.ContentManagerWrapper();
+            contentManagerWrapper.ContentManagerName = ContentManagerName;
+            RenderingLibrary.Content.LoaderManager.Self.ContentLoader = contentManagerWrapper;
+            GameScreenGum = new AbbatoirIntergrade.GumRuntimes.GameScreenGumRuntime();
+            if (addToManagers)
+            {
+                GameScreenGum.AddToManagers(RenderingLibrary.SystemManagers.Default, null);
+            }
             base.Initialize(addToManagers);
         }
 
@@ -18,6 +29,7 @@ namespace AbbatoirIntergrade.Screens
 
         public override void Destroy()
         {
+            GameScreenGum.RemoveFromManagers();
             base.Destroy();
         }
     }

@@ -64,7 +64,6 @@ namespace Gum.Wireframe
 
         public event WindowEvent RollOn;
         public event WindowEvent RollOff;
-        public event WindowEvent Click;
 
         /// <summary>The Forms control built over this element, if any.</summary>
         public virtual object FormsControlAsObject { get; set; }

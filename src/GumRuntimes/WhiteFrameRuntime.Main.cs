@@ -1,0 +1,21 @@
+using System.Linq;
+
+namespace AbbatoirIntergrade.GumRuntimes
+{
+	public partial class WhiteFrameRuntime : ContainerRuntime
+	{
+		public WhiteFrameRuntime (bool fullInstantiation = true, bool tryCreateFormsObject = true)
+			: base(false, tryCreateFormsObject)
+		{
+			if (fullInstantiation)
+			{
+				Gum.DataTypes.ElementSave elementSave = Gum.Managers.ObjectFinder.Self.GumProjectSave.Components.First(item => item.Name == "frames/WhiteFrame");
+				this.ElementSave = elementSave;
+				string oldDirectory = FlatRedBall.IO.FileManager.RelativeDirectory;
+				FlatRedBall.IO.FileManager.RelativeDirectory = FlatRedBall.IO.FileManager.GetDirectory(Gum.Managers.ObjectFinder.Self.GumProjectSave.FullFileName);
+				GumRuntime.ElementSaveExtensions.SetGraphicalUiElement(elementSave, this, RenderingLibrary.SystemManagers.Default);
+				FlatRedBall.IO.FileManager.RelativeDirectory = oldDirectory;
+			}
+		}
+	}
+}
