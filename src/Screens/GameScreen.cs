@@ -1,7 +1,16 @@
+using AbbatoirIntergrade.Entities.Enemies;
+using AbbatoirIntergrade.Factories;
+using FlatRedBall.Math;
+
 namespace AbbatoirIntergrade.Screens
 {
     public partial class GameScreen : FlatRedBall.Screens.Screen
     {
+        public PositionedObjectList<Cow2Enemy> Cow2EnemyList { get; private set; }
+        public PositionedObjectList<Cow3Enemy> Cow3EnemyList { get; private set; }
+        public PositionedObjectList<Pig2Enemy> Pig2EnemyList { get; private set; }
+        public PositionedObjectList<Pig3Enemy> Pig3EnemyList { get; private set; }
+
         public GameScreen() : base("GameScreen")
         {
         }
@@ -19,17 +28,79 @@ namespace AbbatoirIntergrade.Screens
             {
                 GameScreenGum.AddToManagers(RenderingLibrary.SystemManagers.Default, null);
             }
+            Cow2EnemyList = new PositionedObjectList<Cow2Enemy>();
+            Cow3EnemyList = new PositionedObjectList<Cow3Enemy>();
+            Pig2EnemyList = new PositionedObjectList<Pig2Enemy>();
+            Pig3EnemyList = new PositionedObjectList<Pig3Enemy>();
+            Cow2EnemyFactory.Initialize(ContentManagerName);
+            Cow3EnemyFactory.Initialize(ContentManagerName);
+            Pig2EnemyFactory.Initialize(ContentManagerName);
+            Pig3EnemyFactory.Initialize(ContentManagerName);
+            Cow2EnemyFactory.AddList(Cow2EnemyList);
+            Cow3EnemyFactory.AddList(Cow3EnemyList);
+            Pig2EnemyFactory.AddList(Pig2EnemyList);
+            Pig3EnemyFactory.AddList(Pig3EnemyList);
             base.Initialize(addToManagers);
         }
 
         public override void Activity(bool firstTimeCalled)
         {
+            // Backwards, and checked against Count, because an activity may destroy enemies.
+            for (var i = Cow2EnemyList.Count - 1; i > -1; i--)
+            {
+                if (i < Cow2EnemyList.Count)
+                {
+                    Cow2EnemyList[i].Activity();
+                }
+            }
+            for (var i = Cow3EnemyList.Count - 1; i > -1; i--)
+            {
+                if (i < Cow3EnemyList.Count)
+                {
+                    Cow3EnemyList[i].Activity();
+                }
+            }
+            for (var i = Pig2EnemyList.Count - 1; i > -1; i--)
+            {
+                if (i < Pig2EnemyList.Count)
+                {
+                    Pig2EnemyList[i].Activity();
+                }
+            }
+            for (var i = Pig3EnemyList.Count - 1; i > -1; i--)
+            {
+                if (i < Pig3EnemyList.Count)
+                {
+                    Pig3EnemyList[i].Activity();
+                }
+            }
             base.Activity(firstTimeCalled);
         }
 
         public override void Destroy()
         {
             GameScreenGum.RemoveFromManagers();
+            // A destroyed enemy leaves its list and goes back to its factory's pool.
+            for (var i = Cow2EnemyList.Count - 1; i > -1; i--)
+            {
+                Cow2EnemyList[i].Destroy();
+            }
+            for (var i = Cow3EnemyList.Count - 1; i > -1; i--)
+            {
+                Cow3EnemyList[i].Destroy();
+            }
+            for (var i = Pig2EnemyList.Count - 1; i > -1; i--)
+            {
+                Pig2EnemyList[i].Destroy();
+            }
+            for (var i = Pig3EnemyList.Count - 1; i > -1; i--)
+            {
+                Pig3EnemyList[i].Destroy();
+            }
+            Cow2EnemyFactory.Destroy();
+            Cow3EnemyFactory.Destroy();
+            Pig2EnemyFactory.Destroy();
+            Pig3EnemyFactory.Destroy();
             base.Destroy();
         }
     }
