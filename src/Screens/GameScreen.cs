@@ -1,4 +1,6 @@
+using AbbatoirIntergrade.Entities.BaseEntities;
 using AbbatoirIntergrade.Entities.Enemies;
+using AbbatoirIntergrade.Entities.Projectiles;
 using AbbatoirIntergrade.Factories;
 using FlatRedBall.Math;
 
@@ -10,6 +12,13 @@ namespace AbbatoirIntergrade.Screens
         public PositionedObjectList<Cow3Enemy> Cow3EnemyList { get; private set; }
         public PositionedObjectList<Pig2Enemy> Pig2EnemyList { get; private set; }
         public PositionedObjectList<Pig3Enemy> Pig3EnemyList { get; private set; }
+
+        public PositionedObjectList<ChemicalProjectile> ChemicalProjectileList { get; private set; }
+        public PositionedObjectList<PiercingProjectile> PiercingProjectileList { get; private set; }
+        /// <summary>
+        /// Every tower, whatever its kind.
+        /// </summary>
+        public PositionedObjectList<BaseStructure> BaseStructureList { get; private set; }
 
         public GameScreen() : base("GameScreen")
         {
@@ -40,6 +49,20 @@ namespace AbbatoirIntergrade.Screens
             Cow3EnemyFactory.AddList(Cow3EnemyList);
             Pig2EnemyFactory.AddList(Pig2EnemyList);
             Pig3EnemyFactory.AddList(Pig3EnemyList);
+
+            ChemicalProjectileList = new PositionedObjectList<ChemicalProjectile>();
+            PiercingProjectileList = new PositionedObjectList<PiercingProjectile>();
+            BaseStructureList = new PositionedObjectList<BaseStructure>();
+            ChemicalProjectileFactory.Initialize(ContentManagerName);
+            PiercingProjectileFactory.Initialize(ContentManagerName);
+            ChemicalTowerFactory.Initialize(ContentManagerName);
+            PiercingTowerFactory.Initialize(ContentManagerName);
+            BombardingTowerFactory.Initialize(ContentManagerName);
+            ChemicalProjectileFactory.AddList(ChemicalProjectileList);
+            PiercingProjectileFactory.AddList(PiercingProjectileList);
+            ChemicalTowerFactory.AddList(BaseStructureList);
+            PiercingTowerFactory.AddList(BaseStructureList);
+            BombardingTowerFactory.AddList(BaseStructureList);
             base.Initialize(addToManagers);
         }
 
@@ -74,6 +97,28 @@ namespace AbbatoirIntergrade.Screens
                     Pig3EnemyList[i].Activity();
                 }
             }
+
+            for (var i = ChemicalProjectileList.Count - 1; i > -1; i--)
+            {
+                if (i < ChemicalProjectileList.Count)
+                {
+                    ChemicalProjectileList[i].Activity();
+                }
+            }
+            for (var i = PiercingProjectileList.Count - 1; i > -1; i--)
+            {
+                if (i < PiercingProjectileList.Count)
+                {
+                    PiercingProjectileList[i].Activity();
+                }
+            }
+            for (var i = BaseStructureList.Count - 1; i > -1; i--)
+            {
+                if (i < BaseStructureList.Count)
+                {
+                    BaseStructureList[i].Activity();
+                }
+            }
             base.Activity(firstTimeCalled);
         }
 
@@ -101,6 +146,24 @@ namespace AbbatoirIntergrade.Screens
             Cow3EnemyFactory.Destroy();
             Pig2EnemyFactory.Destroy();
             Pig3EnemyFactory.Destroy();
+
+            for (var i = ChemicalProjectileList.Count - 1; i > -1; i--)
+            {
+                ChemicalProjectileList[i].Destroy();
+            }
+            for (var i = PiercingProjectileList.Count - 1; i > -1; i--)
+            {
+                PiercingProjectileList[i].Destroy();
+            }
+            for (var i = BaseStructureList.Count - 1; i > -1; i--)
+            {
+                BaseStructureList[i].Destroy();
+            }
+            ChemicalProjectileFactory.Destroy();
+            PiercingProjectileFactory.Destroy();
+            ChemicalTowerFactory.Destroy();
+            PiercingTowerFactory.Destroy();
+            BombardingTowerFactory.Destroy();
             base.Destroy();
         }
     }

@@ -1,0 +1,38 @@
+namespace AbbatoirIntergrade.Entities.GraphicalElements
+{
+    using FlatRedBall;
+    using FlatRedBall.Graphics;
+
+    public class TileCollisionCircle : PositionedObject, IDestroyable, FlatRedBall.Performance.IPoolable
+    {
+        public static string ContentManagerName { get; set; }
+        public int Index { get; set; }
+        public bool Used { get; set; }
+
+        public TileCollisionCircle(string contentManagerName, bool addToManagers) : base()
+        {
+            ContentManagerName = contentManagerName;
+            if (addToManagers)
+            {
+                AddToManagers(null);
+            }
+        }
+
+        public virtual void AddToManagers(Layer layerToAddTo)
+        {
+            SpriteManager.AddPositionedObject(this);
+        }
+
+        public virtual void Activity()
+        {
+        }
+
+        /// <summary>
+        /// Takes the circle out of the engine and out of the lists holding it (a screen's list).
+        /// </summary>
+        public virtual void Destroy()
+        {
+            SpriteManager.RemovePositionedObject(this);
+        }
+    }
+}

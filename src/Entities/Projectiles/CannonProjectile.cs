@@ -1,0 +1,10 @@
+namespace AbbatoirIntergrade.Entities.Projectiles
+{
+    public class CannonProjectile : AbbatoirIntergrade.Entities.BaseEntities.BasePlayerProjectile
+    {
+        public CannonProjectile(string contentManagerName, bool addToManagers) :
+                base(contentManagerName, addToManagers)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AbbatoirIntergrade.Entities.Projectiles
+{
+    public class ElectricProjectile : AbbatoirIntergrade.Entities.BaseEntities.BasePlayerProjectile
+    {
+        public ElectricProjectile(string contentManagerName, bool addToManagers) :
+                base(contentManagerName, addToManagers)
+        {
+        }
+    }
+}
