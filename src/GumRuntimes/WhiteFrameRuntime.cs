@@ -13,7 +13,7 @@ namespace AbbatoirIntergrade.GumRuntimes
 		
 		/// <summary>
 		/// Blends this frame between two of its states. interpolationValue 0 gives firstState and 1
-		/// gives secondState. Only VariableState.Open has values here. If either state is something
+		/// gives secondState. Only VariableState.Default has values here. If either state is something
 		/// else, every Changed/BeenSet pair stays half false, no size, position, texture or colour
 		/// is written, and only the recorded state changes at the end.
 		/// </summary>
@@ -340,7 +340,7 @@ namespace AbbatoirIntergrade.GumRuntimes
 
 
 
-			if (firstState == VariableState.Open)
+			if (firstState == VariableState.Default)
 			{
 				hasHeightChanged = true;
 				HeightFirstValue = 4f;
@@ -637,7 +637,7 @@ namespace AbbatoirIntergrade.GumRuntimes
 
 				if (interpolationValue < 1) this.TopRight.YOrigin = RenderingLibrary.Graphics.VerticalAlignment.Top;
 				if (interpolationValue < 1) this.TopRight.YUnits = Gum.Converters.GeneralUnitType.PixelsFromSmall;
-				// Open forces the frame visible whenever its settings are applied.
+				// Default forces the frame visible whenever its settings are applied.
 				if (interpolationValue < 1) this.Visible = true;
 				hasWidthChanged = true;
 				WidthFirstValue = 10.02586f;
@@ -650,9 +650,9 @@ namespace AbbatoirIntergrade.GumRuntimes
 				if (interpolationValue < 1) this.YUnits = Gum.Converters.GeneralUnitType.PixelsFromSmall;
 			}
 			// This mirrors the firstState block with identical values. Because both blocks agree,
-			// Open-to-Open produces no visible motion: blending two equal values returns the same
+			// Default-to-Default produces no visible motion: blending two equal values returns the same
 			// value.
-			if (secondState == VariableState.Open)
+			if (secondState == VariableState.Default)
 			{
 				hasHeightBeenSet = true;
 				HeightSecondValue = 4f;
@@ -939,7 +939,7 @@ namespace AbbatoirIntergrade.GumRuntimes
 			// defines is left untouched rather than blended toward zero.
 			if (hasHeightChanged && hasHeightBeenSet)
 			{
-				// Linear blend: first * (1 - t) + second * t. With both states Open, 4 and 4 give
+				// Linear blend: first * (1 - t) + second * t. With both states Default, 4 and 4 give
 				// 4 for any t. If the second value were 8, t = 0.25 would give 4 * 0.75 + 8 * 0.25
 				// = 5. t is not clamped, so values above 1 or below 0 extrapolate past either end.
 				this.Bottom.Height = (HeightFirstValue * (1 - interpolationValue)) + (HeightSecondValue * interpolationValue);
@@ -1076,7 +1076,7 @@ namespace AbbatoirIntergrade.GumRuntimes
 			}
 			if (HasAlphaChanged && HasAlphaBeenSet)
 			{
-				// Colour channels are ints and are rounded the same way. Open gives Middle alpha
+				// Colour channels are ints and are rounded the same way. Default gives Middle alpha
 				// 100 with red, green and blue 0, so the centre is drawn as a partly transparent
 				// black fill.
 				this.Middle.Alpha = FlatRedBall.Math.MathFunctions.RoundToInt((AlphaFirstValue * (1 - interpolationValue)) + (AlphaSecondValue * interpolationValue));
