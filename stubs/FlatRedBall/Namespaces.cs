@@ -7,6 +7,8 @@ namespace FlatRedBall.Content.Instructions { }
 namespace FlatRedBall.Content.Network { }
 namespace FlatRedBall.Debugging { }
 namespace FlatRedBall.Graphics.Model { }
+namespace FlatRedBall.Glue.Instructions { }
+namespace FlatRedBall.Gui.Layout { }
 namespace FlatRedBall.Gum.Managers { }
 namespace FlatRedBall.Input { }
 namespace FlatRedBall.Instructions.Reflection { }

@@ -87,6 +87,7 @@ namespace FlatRedBall.Gum
 			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("specificbuttons/LevelButton", typeof(AbbatoirIntergrade.GumRuntimes.LevelButtonRuntime));
 			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("specificbuttons/OptionsButton", typeof(AbbatoirIntergrade.GumRuntimes.OptionsButtonRuntime));
 			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("specificbuttons/ReadyButton", typeof(AbbatoirIntergrade.GumRuntimes.ReadyButtonRuntime));
+			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("specificbuttons/StartGameButton", typeof(AbbatoirIntergrade.GumRuntimes.StartGameButtonRuntime));
 			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("specificbuttons/UpDownButton", typeof(AbbatoirIntergrade.GumRuntimes.UpDownButtonRuntime));
 			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("TechnologyTree", typeof(AbbatoirIntergrade.GumRuntimes.TechnologyTreeRuntime));
 			GumRuntime.ElementSaveExtensions.RegisterGueInstantiationType("Thumb", typeof(AbbatoirIntergrade.GumRuntimes.ThumbRuntime));
