@@ -15,6 +15,24 @@ namespace FlatRedBall.Gui
         /// <summary>World Y grows upward.</summary>
         public float WorldY => FlatRedBallServices.GraphicsDevice.Viewport.Height / 2f - ScreenY;
 
+        IWindow mWindowOver;
+
+        /// <summary>The UI window the cursor is over; moving to another rolls off the old one and onto the new one.</summary>
+        public IWindow WindowOver
+        {
+            get { return mWindowOver; }
+            set
+            {
+                if (value != mWindowOver)
+                {
+                    var old = mWindowOver;
+                    mWindowOver = value;
+                    old?.CallRollOff();
+                    value?.CallRollOn();
+                }
+            }
+        }
+
         public bool PrimaryDown { get; private set; }
 
         /// <summary>True on the frame the primary button is released.</summary>

@@ -3,6 +3,11 @@ namespace FlatRedBall.Gui
 {
     public interface IWindow
     {
+        /// <summary>Called by the cursor when it comes onto the window.</summary>
+        void CallRollOn();
+
+        /// <summary>Called by the cursor when it leaves the window.</summary>
+        void CallRollOff();
     }
 
     public delegate void WindowEvent(IWindow window);

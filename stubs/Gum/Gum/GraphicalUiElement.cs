@@ -65,6 +65,23 @@ namespace Gum.Wireframe
         public event WindowEvent RollOn;
         public event WindowEvent RollOff;
 
+        /// <summary>Raises RollOn, when this element takes the cursor's events.</summary>
+        public void CallRollOn()
+        {
+            if (HasEvents)
+            {
+                RollOn?.Invoke(this);
+            }
+        }
+
+        public void CallRollOff()
+        {
+            if (HasEvents)
+            {
+                RollOff?.Invoke(this);
+            }
+        }
+
         /// <summary>The Forms control built over this element, if any.</summary>
         public virtual object FormsControlAsObject { get; set; }
 
