@@ -235,6 +235,10 @@ namespace Game.Tests
                 Assert.Equal((-90f, -58f, VerticalAlignment.Bottom), (sprite.Rotation, sprite.X, sprite.YOrigin));
                 arrow.CurrentPointDirectionState = PointingArrowRuntime.PointDirection.Up;
                 Assert.Equal((90f, 0f, 58f, VerticalAlignment.Center), (sprite.Rotation, sprite.X, sprite.Y, sprite.YOrigin));
+
+                arrow.InterpolateBetween(PointingArrowRuntime.PointDirection.Left, PointingArrowRuntime.PointDirection.Down, .5f);
+                Assert.Equal((45f, -29f, HorizontalAlignment.Center), (sprite.Rotation, sprite.X, sprite.XOrigin));
+                Assert.Equal(PointingArrowRuntime.PointDirection.Left, arrow.CurrentPointDirectionState);
             });
         }
 
