@@ -8,6 +8,7 @@ namespace AbbatoirIntergrade.Screens
 {
     public partial class GameScreen : FlatRedBall.Screens.Screen
     {
+        public PositionedObjectList<Cow1Enemy> Cow1EnemyList { get; private set; }
         public PositionedObjectList<Cow2Enemy> Cow2EnemyList { get; private set; }
         public PositionedObjectList<Cow3Enemy> Cow3EnemyList { get; private set; }
         public PositionedObjectList<Pig2Enemy> Pig2EnemyList { get; private set; }
@@ -37,14 +38,17 @@ namespace AbbatoirIntergrade.Screens
             {
                 GameScreenGum.AddToManagers(RenderingLibrary.SystemManagers.Default, null);
             }
+            Cow1EnemyList = new PositionedObjectList<Cow1Enemy>();
             Cow2EnemyList = new PositionedObjectList<Cow2Enemy>();
             Cow3EnemyList = new PositionedObjectList<Cow3Enemy>();
             Pig2EnemyList = new PositionedObjectList<Pig2Enemy>();
             Pig3EnemyList = new PositionedObjectList<Pig3Enemy>();
+            Cow1EnemyFactory.Initialize(ContentManagerName);
             Cow2EnemyFactory.Initialize(ContentManagerName);
             Cow3EnemyFactory.Initialize(ContentManagerName);
             Pig2EnemyFactory.Initialize(ContentManagerName);
             Pig3EnemyFactory.Initialize(ContentManagerName);
+            Cow1EnemyFactory.AddList(Cow1EnemyList);
             Cow2EnemyFactory.AddList(Cow2EnemyList);
             Cow3EnemyFactory.AddList(Cow3EnemyList);
             Pig2EnemyFactory.AddList(Pig2EnemyList);
@@ -69,6 +73,13 @@ namespace AbbatoirIntergrade.Screens
         public override void Activity(bool firstTimeCalled)
         {
             // Backwards, and checked against Count, because an activity may destroy enemies.
+            for (var i = Cow1EnemyList.Count - 1; i > -1; i--)
+            {
+                if (i < Cow1EnemyList.Count)
+                {
+                    Cow1EnemyList[i].Activity();
+                }
+            }
             for (var i = Cow2EnemyList.Count - 1; i > -1; i--)
             {
                 if (i < Cow2EnemyList.Count)
@@ -126,6 +137,10 @@ namespace AbbatoirIntergrade.Screens
         {
             GameScreenGum.RemoveFromManagers();
             // A destroyed enemy leaves its list and goes back to its factory's pool.
+            for (var i = Cow1EnemyList.Count - 1; i > -1; i--)
+            {
+                Cow1EnemyList[i].Destroy();
+            }
             for (var i = Cow2EnemyList.Count - 1; i > -1; i--)
             {
                 Cow2EnemyList[i].Destroy();
@@ -142,6 +157,7 @@ namespace AbbatoirIntergrade.Screens
             {
                 Pig3EnemyList[i].Destroy();
             }
+            Cow1EnemyFactory.Destroy();
             Cow2EnemyFactory.Destroy();
             Cow3EnemyFactory.Destroy();
             Pig2EnemyFactory.Destroy();

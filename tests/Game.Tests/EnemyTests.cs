@@ -35,6 +35,7 @@ namespace Game.Tests
                 Cow2Enemy spawned = null;
                 Cow2EnemyFactory.EntitySpawned = item => spawned = item;
                 var layer = SpriteManager.AddLayer();
+                var cow1 = Cow1EnemyFactory.CreateNew(-30, 40);
                 var cow = Cow2EnemyFactory.CreateNew(100, -50);
                 var cow3 = Cow3EnemyFactory.CreateNew(layer, 10, 20);
                 var pig = Pig2EnemyFactory.CreateNew(5, 6);
@@ -55,6 +56,11 @@ namespace Game.Tests
                     Assert.Equal((100f, -50f), (cow.SpriteInstance.X, cow.SpriteInstance.Y));
                     Assert.Equal((84f, -142f), (cow.ShadowSprite.X, cow.ShadowSprite.Y));
 
+                    Assert.Contains(cow1, Screen.Cow1EnemyList);
+                    Assert.Equal("Cow", cow1.DisplayName);
+                    Assert.Equal((-30f, 64f), (cow1.AxisAlignedRectangleInstance.X, cow1.AxisAlignedRectangleInstance.Y));
+                    Assert.Equal(-56f, cow1.ShadowSprite.Y);
+
                     Assert.Contains(cow3, Screen.Cow3EnemyList);
                     Assert.Equal(new Sprite[] { cow3.SpriteInstance, cow3.LightSprite, cow3.ShadowSprite }, layer.Sprites);
                     Assert.Equal(new PositionedObject[] { cow3.CircleInstance }, layer.Shapes);
@@ -67,6 +73,7 @@ namespace Game.Tests
                 finally
                 {
                     Cow2EnemyFactory.EntitySpawned = null;
+                    cow1.Destroy();
                     cow.Destroy();
                     cow3.Destroy();
                     pig.Destroy();
@@ -308,6 +315,7 @@ namespace Game.Tests
                 AssertSetVisible<Chicken1Enemy>(Chicken1EnemyExtensionMethods.SetVisible, new Chicken1Enemy(name, false));
                 AssertSetVisible<Chicken2Enemy>(Chicken2EnemyExtensionMethods.SetVisible, new Chicken2Enemy(name, false));
                 AssertSetVisible<Chicken3Enemy>(Chicken3EnemyExtensionMethods.SetVisible, new Chicken3Enemy(name, false));
+                AssertSetVisible<Cow1Enemy>(Cow1EnemyExtensionMethods.SetVisible, new Cow1Enemy(name, false));
                 AssertSetVisible<Cow2Enemy>(Cow2EnemyExtensionMethods.SetVisible, new Cow2Enemy(name, false));
                 AssertSetVisible<Cow3Enemy>(Cow3EnemyExtensionMethods.SetVisible, new Cow3Enemy(name, false));
                 AssertSetVisible<Pig3Enemy>(Pig3EnemyExtensionMethods.SetVisible, new Pig3Enemy(name, false));
