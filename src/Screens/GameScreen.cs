@@ -1,5 +1,6 @@
 using AbbatoirIntergrade.Entities.BaseEntities;
 using AbbatoirIntergrade.Entities.Enemies;
+using AbbatoirIntergrade.Entities.GraphicalElements;
 using AbbatoirIntergrade.Entities.Projectiles;
 using AbbatoirIntergrade.Factories;
 using FlatRedBall.Math;
@@ -20,6 +21,8 @@ namespace AbbatoirIntergrade.Screens
         /// Every tower, whatever its kind.
         /// </summary>
         public PositionedObjectList<BaseStructure> BaseStructureList { get; private set; }
+        public PositionedObjectList<StructurePlacement> StructurePlacementList { get; private set; }
+        public PositionedObjectList<TileCollisionCircle> TileCollisionCircleList { get; private set; }
 
         public GameScreen() : base("GameScreen")
         {
@@ -57,16 +60,22 @@ namespace AbbatoirIntergrade.Screens
             ChemicalProjectileList = new PositionedObjectList<ChemicalProjectile>();
             PiercingProjectileList = new PositionedObjectList<PiercingProjectile>();
             BaseStructureList = new PositionedObjectList<BaseStructure>();
+            StructurePlacementList = new PositionedObjectList<StructurePlacement>();
+            TileCollisionCircleList = new PositionedObjectList<TileCollisionCircle>();
             ChemicalProjectileFactory.Initialize(ContentManagerName);
             PiercingProjectileFactory.Initialize(ContentManagerName);
             ChemicalTowerFactory.Initialize(ContentManagerName);
             PiercingTowerFactory.Initialize(ContentManagerName);
             BombardingTowerFactory.Initialize(ContentManagerName);
+            StructurePlacementFactory.Initialize(ContentManagerName);
+            TileCollisionCircleFactory.Initialize(ContentManagerName);
             ChemicalProjectileFactory.AddList(ChemicalProjectileList);
             PiercingProjectileFactory.AddList(PiercingProjectileList);
             ChemicalTowerFactory.AddList(BaseStructureList);
             PiercingTowerFactory.AddList(BaseStructureList);
             BombardingTowerFactory.AddList(BaseStructureList);
+            StructurePlacementFactory.AddList(StructurePlacementList);
+            TileCollisionCircleFactory.AddList(TileCollisionCircleList);
             base.Initialize(addToManagers);
         }
 
@@ -130,6 +139,20 @@ namespace AbbatoirIntergrade.Screens
                     BaseStructureList[i].Activity();
                 }
             }
+            for (var i = StructurePlacementList.Count - 1; i > -1; i--)
+            {
+                if (i < StructurePlacementList.Count)
+                {
+                    StructurePlacementList[i].Activity();
+                }
+            }
+            for (var i = TileCollisionCircleList.Count - 1; i > -1; i--)
+            {
+                if (i < TileCollisionCircleList.Count)
+                {
+                    TileCollisionCircleList[i].Activity();
+                }
+            }
             base.Activity(firstTimeCalled);
         }
 
@@ -175,11 +198,21 @@ namespace AbbatoirIntergrade.Screens
             {
                 BaseStructureList[i].Destroy();
             }
+            for (var i = StructurePlacementList.Count - 1; i > -1; i--)
+            {
+                StructurePlacementList[i].Destroy();
+            }
+            for (var i = TileCollisionCircleList.Count - 1; i > -1; i--)
+            {
+                TileCollisionCircleList[i].Destroy();
+            }
             ChemicalProjectileFactory.Destroy();
             PiercingProjectileFactory.Destroy();
             ChemicalTowerFactory.Destroy();
             PiercingTowerFactory.Destroy();
             BombardingTowerFactory.Destroy();
+            StructurePlacementFactory.Destroy();
+            TileCollisionCircleFactory.Destroy();
             base.Destroy();
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using AbbatoirIntergrade;
 using AbbatoirIntergrade.Entities.BaseEntities;
+using AbbatoirIntergrade.Entities.GraphicalElements;
 using AbbatoirIntergrade.Entities.Projectiles;
 using AbbatoirIntergrade.Entities.Structures;
 using AbbatoirIntergrade.Factories;
@@ -41,6 +42,8 @@ namespace Game.Tests
                 {
                     ChemicalTowerFactory.CreateNew(1, 2), PiercingTowerFactory.CreateNew(layer, 3, 4), BombardingTowerFactory.CreateNew(5, 6)
                 };
+                var placement = StructurePlacementFactory.CreateNew(7, 8);
+                var circle = TileCollisionCircleFactory.CreateNew(layer, 9, 10);
                 try
                 {
                     mGame.RunFrames(1);
@@ -65,6 +68,11 @@ namespace Game.Tests
                     Assert.All(towers, item => Assert.Contains(item, SpriteManager.ManagedPositionedObjects));
                     Assert.Equal((3f, 4f), (towers[1].X, towers[1].Y));
 
+                    Assert.Contains(placement, Screen.StructurePlacementList);
+                    Assert.Contains(circle, Screen.TileCollisionCircleList);
+                    Assert.Contains(circle, SpriteManager.ManagedPositionedObjects);
+                    Assert.Equal((9f, 10f), (circle.X, circle.Y));
+
                     chemical.Destroy();
                     towers[0].Destroy();
 
@@ -82,6 +90,8 @@ namespace Game.Tests
                     chemical.Destroy();
                     piercing.Destroy();
                     towers.ToList().ForEach(item => item.Destroy());
+                    placement.Destroy();
+                    circle.Destroy();
                     SpriteManager.RemoveLayer(layer);
                 }
             });
@@ -181,6 +191,34 @@ namespace Game.Tests
             }
         }
 
+        class ActivityCountingPlacement : StructurePlacement
+        {
+            public int ActivityCount;
+
+            public ActivityCountingPlacement() : base(FlatRedBallServices.GlobalContentManager, true)
+            {
+            }
+
+            public override void Activity()
+            {
+                ActivityCount++;
+            }
+        }
+
+        class ActivityCountingCircle : TileCollisionCircle
+        {
+            public int ActivityCount;
+
+            public ActivityCountingCircle() : base(FlatRedBallServices.GlobalContentManager, true)
+            {
+            }
+
+            public override void Activity()
+            {
+                ActivityCount++;
+            }
+        }
+
         [Fact]
         public void GameScreenRunsActivityAndDestroysItsProjectilesTowersAndFactories()
         {
@@ -190,18 +228,29 @@ namespace Game.Tests
                 var shot = new ActivityCountingShot();
                 var piercing = new ActivityCountingPiercingShot();
                 var tower = new ActivityCountingTower();
+                var placement = new ActivityCountingPlacement();
+                var circle = new ActivityCountingCircle();
                 screen.ChemicalProjectileList.Add(shot);
                 screen.PiercingProjectileList.Add(piercing);
                 screen.BaseStructureList.Add(tower);
+                screen.StructurePlacementList.Add(placement);
+                screen.TileCollisionCircleList.Add(circle);
 
+                var before = TimeManager.CurrentTime;
                 mGame.RunFrames(3);
-                Assert.Equal((3, 3, 3), (shot.ActivityCount, piercing.ActivityCount, tower.ActivityCount));
+                // One activity per update of 1/60 s (a slow frame may hold more than one update).
+                var updates = (int)Math.Round((TimeManager.CurrentTime - before) * 60);
+                Assert.InRange(updates, 3, int.MaxValue);
+                Assert.All(new[] { shot.ActivityCount, piercing.ActivityCount, tower.ActivityCount, placement.ActivityCount, circle.ActivityCount },
+                    count => Assert.Equal(updates, count));
 
                 ScreenManager.Start(typeof(GameScreen));
 
                 Assert.Empty(screen.ChemicalProjectileList);
                 Assert.Empty(screen.PiercingProjectileList);
                 Assert.Empty(screen.BaseStructureList);
+                Assert.Empty(screen.StructurePlacementList);
+                Assert.Empty(screen.TileCollisionCircleList);
                 Assert.DoesNotContain(shot, SpriteManager.ManagedPositionedObjects);
                 Assert.DoesNotContain(tower, SpriteManager.ManagedPositionedObjects);
                 // The factories no longer feed the old screen's lists.
