@@ -52,11 +52,15 @@ namespace Game.Tests
             error?.Throw();
         }
 
-        /// <summary>Runs whole frames of the game (update and draw); call it from inside Invoke.</summary>
+        /// <summary>
+        /// Runs whole frames of the game (one update and a draw each); call it from inside Invoke. The
+        /// elapsed time is reset first, so that time spent in the test between frames brings no catch-up updates.
+        /// </summary>
         public void RunFrames(int count)
         {
             for (var i = 0; i < count; i++)
             {
+                Game.ResetElapsedTime();
                 Game.Tick();
             }
         }
