@@ -1,5 +1,7 @@
-// Stand-in for the FlatRedBall engine: the Cursor (the mouse in world coordinates of a 2D camera at the origin, one unit a pixel), GuiManager and IClickable.
+// Stand-in for the FlatRedBall engine: the Cursor (the mouse in world coordinates of a 2D camera at the origin, one unit a pixel, and the Gum element it is over), GuiManager and IClickable.
+using System.Linq;
 using FlatRedBall.Graphics;
+using Gum.Wireframe;
 using Microsoft.Xna.Framework.Input;
 
 namespace FlatRedBall.Gui
@@ -38,7 +40,10 @@ namespace FlatRedBall.Gui
         /// <summary>True on the frame the primary button is released.</summary>
         public bool PrimaryClick { get; private set; }
 
-        /// <summary>Takes the mouse's state for this frame.</summary>
+        /// <summary>
+        /// Takes the mouse's state for this frame; the window over becomes the topmost Gum element that the cursor's
+        /// events reach here, which is pushed when the primary button goes down on it and clicked when it is released.
+        /// </summary>
         public void Update(MouseState state)
         {
             var wasDown = PrimaryDown;
@@ -46,6 +51,16 @@ namespace FlatRedBall.Gui
             ScreenY = state.Y;
             PrimaryDown = state.LeftButton == ButtonState.Pressed;
             PrimaryClick = wasDown && !PrimaryDown;
+            WindowOver = RenderingLibrary.SystemManagers.Default.MainLayer.Renderables.OfType<GraphicalUiElement>()
+                .LastOrDefault(item => item.HasCursorOver(this));
+            if (PrimaryDown && !wasDown)
+            {
+                WindowOver?.CallPush();
+            }
+            if (PrimaryClick)
+            {
+                WindowOver?.CallClick();
+            }
         }
 
         /// <summary>Whether the cursor is on the layer; layers cover the whole window.</summary>

@@ -8,6 +8,12 @@ namespace FlatRedBall.Gui
 
         /// <summary>Called by the cursor when it leaves the window.</summary>
         void CallRollOff();
+
+        /// <summary>Called by the cursor when its primary button goes down on the window.</summary>
+        void CallPush();
+
+        /// <summary>Called by the cursor when its primary button is released on the window.</summary>
+        void CallClick();
     }
 
     public delegate void WindowEvent(IWindow window);

@@ -1,4 +1,4 @@
-// Stand-in for Gum: GraphicalUiElement, the runtime object of a Gum element (values kept and read back; no layout, no drawing).
+// Stand-in for Gum: GraphicalUiElement, the runtime object of a Gum element (values kept and read back, its rectangle on the screen; no drawing).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -64,6 +64,8 @@ namespace Gum.Wireframe
 
         public event WindowEvent RollOn;
         public event WindowEvent RollOff;
+        public event WindowEvent Push;
+        public event WindowEvent Click;
 
         /// <summary>Raises RollOn, when this element takes the cursor's events.</summary>
         public void CallRollOn()
@@ -79,6 +81,102 @@ namespace Gum.Wireframe
             if (HasEvents)
             {
                 RollOff?.Invoke(this);
+            }
+        }
+
+        public void CallPush()
+        {
+            if (HasEvents)
+            {
+                Push?.Invoke(this);
+            }
+        }
+
+        public void CallClick()
+        {
+            if (HasEvents)
+            {
+                Click?.Invoke(this);
+            }
+        }
+
+        /// <summary>
+        /// Whether the cursor's events reach this element where the cursor is: it takes events, it and its parents
+        /// are visible, its parents pass their children's events on, and its rectangle holds the cursor. A screen
+        /// is not under the cursor.
+        /// </summary>
+        public bool HasCursorOver(Cursor cursor)
+        {
+            for (var parent = Parent; parent != null; parent = parent.Parent)
+            {
+                if (!parent.Visible || !parent.ExposeChildrenEvents)
+                {
+                    return false;
+                }
+            }
+            return HasEvents && Visible && !(ElementSave is ScreenSave) && GetAbsoluteRectangle().Contains(cursor.ScreenX, cursor.ScreenY);
+        }
+
+        /// <summary>
+        /// The element's rectangle on the screen in pixels, Y down: a screen's is the window's; any other element's is
+        /// worked out from its X, Y, Width and Height, with their units and origins, within its parent's rectangle
+        /// (the window's when it has no parent).
+        /// </summary>
+        public System.Drawing.RectangleF GetAbsoluteRectangle()
+        {
+            var viewport = FlatRedBall.FlatRedBallServices.GraphicsDevice.Viewport;
+            var window = new System.Drawing.RectangleF(0, 0, viewport.Width, viewport.Height);
+            return ElementSave is ScreenSave ? window : GetRectangleWithin(Parent?.GetAbsoluteRectangle() ?? window);
+        }
+
+        System.Drawing.RectangleF GetRectangleWithin(System.Drawing.RectangleF parent)
+        {
+            var width = GetSize(mWidth, WidthUnits, parent.Width, item => item.Right);
+            var height = GetSize(mHeight, HeightUnits, parent.Height, item => item.Bottom);
+            if (WidthUnits == DimensionUnitType.PercentageOfOtherDimension)
+            {
+                width = height * mWidth / 100;
+            }
+            if (HeightUnits == DimensionUnitType.PercentageOfOtherDimension)
+            {
+                height = width * mHeight / 100;
+            }
+            // An origin's enum value is 0 for Left/Top, 1 for Center and 2 for Right/Bottom.
+            var left = GetPosition(X, XUnits, parent.Left, parent.Width) - width * (int)XOrigin / 2;
+            var top = GetPosition(Y, YUnits, parent.Top, parent.Height) - height * (int)YOrigin / 2;
+            return new System.Drawing.RectangleF(left, top, width, height);
+        }
+
+        /// <summary>A size in pixels; sized by its children, the element reaches their far edge, measured from its own near edge.</summary>
+        float GetSize(float value, DimensionUnitType units, float parentSize, Func<System.Drawing.RectangleF, float> farEdge)
+        {
+            switch (units)
+            {
+                case DimensionUnitType.Percentage:
+                case DimensionUnitType.PercentageOfParent:
+                    return parentSize * value / 100;
+                case DimensionUnitType.RelativeToContainer:
+                    return parentSize + value;
+                case DimensionUnitType.RelativeToChildren:
+                    return value + Children.Where(item => item.Visible)
+                        .Select(item => farEdge(item.GetRectangleWithin(System.Drawing.RectangleF.Empty))).DefaultIfEmpty().Max();
+                default:
+                    return value;
+            }
+        }
+
+        static float GetPosition(float value, GeneralUnitType units, float parentStart, float parentSize)
+        {
+            switch (units)
+            {
+                case GeneralUnitType.PixelsFromLarge:
+                    return parentStart + parentSize + value;
+                case GeneralUnitType.PixelsFromMiddle:
+                    return parentStart + parentSize / 2 + value;
+                case GeneralUnitType.Percentage:
+                    return parentStart + parentSize * value / 100;
+                default:
+                    return parentStart + value;
             }
         }
 
