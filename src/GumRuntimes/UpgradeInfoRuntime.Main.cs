@@ -81,17 +81,6 @@ namespace AbbatoirIntergrade.GumRuntimes
 				InterpolateBetween(value, value, 1);
 			}
 		}
-		public Affordability CurrentAffordabilityState
-		{
-			get
-			{
-				return mCurrentAffordabilityState;
-			}
-			set
-			{
-				InterpolateBetween(value, value, 1);
-			}
-		}
 		/// <summary>
 		/// Blends between two uncategorized states with the values the Gum project holds for them (only
 		/// Default sets values): numbers move from the first to the second, the rest switch at 1.
@@ -181,34 +170,6 @@ namespace AbbatoirIntergrade.GumRuntimes
 			var newState = GetCurrentValuesOnState(state);
 			newState.AddIntoThis(ElementSave.Categories.First(item => item.Name == "OptionTwoChoice").States.First(item => item.Name == state.ToString()));
 			return newState;
-		}
-		/// <summary>Keeps the state fields in step with a state of this element applied by its data.</summary>
-		public override void ApplyState(StateSave state)
-		{
-			if (ElementSave.AllStates.Contains(state))
-			{
-				var category = ElementSave.Categories.FirstOrDefault(item => item.States.Contains(state));
-				if (category == null)
-				{
-					if (state.Name == "Default")
-					{
-						mCurrentVariableState = VariableState.Default;
-					}
-				}
-				else if (category.Name == "OptionsAvailability")
-				{
-					mCurrentOptionsAvailabilityState = (OptionsAvailability)System.Enum.Parse(typeof(OptionsAvailability), state.Name);
-				}
-				else if (category.Name == "OptionOneChoice")
-				{
-					mCurrentOptionOneChoiceState = (OptionOneChoice)System.Enum.Parse(typeof(OptionOneChoice), state.Name);
-				}
-				else if (category.Name == "OptionTwoChoice")
-				{
-					mCurrentOptionTwoChoiceState = (OptionTwoChoice)System.Enum.Parse(typeof(OptionTwoChoice), state.Name);
-				}
-			}
-			base.ApplyState(state);
 		}
 		private WhiteFrameRuntime WhiteFrameInstance { get; set; }
 		private TextRuntime UpgradeText { get; set; }

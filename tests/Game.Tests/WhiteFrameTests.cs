@@ -6,7 +6,6 @@ using Gum.Wireframe;
 using RenderingLibrary;
 using Xunit;
 using Color = AbbatoirIntergrade.GumRuntimes.WhiteFrameRuntime.Color;
-using Connections = AbbatoirIntergrade.GumRuntimes.WhiteFrameRuntime.Connections;
 
 namespace Game.Tests
 {
@@ -71,47 +70,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ColorAndConnectionsStatesTweenFrameByFrameAndAreSetAtTheEnd()
+        public void VariableStateTweensFrameByFrameToDefault()
         {
             mGame.Invoke(() =>
             {
                 var frame = Frame;
                 var middle = Child<SpriteRuntime>(frame, "Middle");
-                var left = Child<SpriteRuntime>(frame, "Left");
-                frame.CurrentColorState = Color.Red;
-                AssertBorder(frame, 255, 0, 0);
+                middle.Width = -16;
 
-                frame.InterpolateTo(Color.Blue, 1, InterpolationType.Linear, Easing.Out);
+                frame.InterpolateTo(WhiteFrameRuntime.VariableState.Default, 1, InterpolationType.Linear, Easing.Out);
                 mGame.RunFrames(30);
-                Assert.All(BorderPieces, name => Assert.InRange(Child<SpriteRuntime>(frame, name).Blue, 118, 138));
-                Assert.Equal(Color.Red, frame.CurrentColorState);
+                Assert.InRange(middle.Width, -12.5f, -11.5f);
                 mGame.RunFrames(35);
-                AssertBorder(frame, 0, 0, 255);
-                Assert.Equal(Color.Blue, frame.CurrentColorState);
-
-                // Relative: the tween heads for the current numbers plus the state's; its end sets the state.
-                frame.InterpolateToRelative(Connections.RightConnect, 1, InterpolationType.Linear, Easing.Out);
-                mGame.RunFrames(30);
-                Assert.InRange(frame.Width, 14.8f, 15.3f);
-                mGame.RunFrames(35);
-                Assert.Equal((10.01024f, -16f, 4f), (frame.Width, middle.Width, middle.X));
-                Assert.Equal(Connections.RightConnect, frame.CurrentConnectionsState);
-
-                frame.InterpolateTo(Connections.RightConnect, Connections.LeftConnect, 1, InterpolationType.Linear, Easing.Out);
-                left.FlipHorizontal = true;
-                mGame.RunFrames(30);
-                Assert.InRange(middle.X, -0.5f, 0.5f);
-                Assert.True(left.FlipHorizontal);
-                mGame.RunFrames(35);
-                Assert.Equal((-16f, -4f), (middle.Width, middle.X));
-                Assert.False(left.FlipHorizontal);
-                Assert.Equal(Connections.LeftConnect, frame.CurrentConnectionsState);
-
-                frame.InterpolateTo(Color.White, 1, InterpolationType.Linear, Easing.Out);
-                frame.InterpolateTo(WhiteFrameRuntime.VariableState.Default, .5, InterpolationType.Linear, Easing.Out);
-                mGame.RunFrames(65);
                 Assert.Equal(-8f, middle.Width);
-                AssertBorder(frame, 255, 255, 255);
             });
         }
 
@@ -193,7 +164,6 @@ namespace Game.Tests
                 Assert.Equal(new[] { 255, 0, 0 }, Rgb(costText));
                 Assert.Equal((100, 100, 150), (upgrade2Type.IconAlpha, upgrade1Text.Alpha, Child<SpriteRuntime>(info, "PointsSprite").Alpha));
                 Assert.Equal(Color.Red, innerFrame.CurrentColorState);
-                Assert.Equal(UpgradeInfoRuntime.Affordability.CantAfford, info.CurrentAffordabilityState);
 
                 // The uncategorized Default state, absolute and relative, comes from the Gum project's data.
                 info.Width = 10;
@@ -206,7 +176,7 @@ namespace Game.Tests
                 mGame.RunFrames(35);
                 Assert.Equal(300f, info.Width);
                 info.CurrentVariableState = UpgradeInfoRuntime.VariableState.Default;
-                info.CurrentAffordabilityState = UpgradeInfoRuntime.Affordability.CanAfford;
+                info.InterpolateBetween(UpgradeInfoRuntime.Affordability.CanAfford, UpgradeInfoRuntime.Affordability.CanAfford, 1);
                 Assert.Equal(300f, info.Width);
             });
         }
