@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Gum.DataTypes.Variables;
 
@@ -52,26 +51,6 @@ namespace AbbatoirIntergrade.GumRuntimes
 			{
 				InterpolateBetween(value, value, 1);
 			}
-		}
-		public override void ApplyState(StateSave state)
-		{
-			var category = this.ElementSave.Categories.FirstOrDefault(item => item.States.Contains(state));
-			if (this.ElementSave.AllStates.Contains(state))
-			{
-				if (category == null && state.Name == "Default")
-				{
-					this.mCurrentVariableState = VariableState.Default;
-				}
-				else if (category?.Name == "FlickerState")
-				{
-					this.mCurrentFlickerStateState = (FlickerState)Enum.Parse(typeof(FlickerState), state.Name);
-				}
-				else if (category?.Name == "ColorState")
-				{
-					this.mCurrentColorStateState = (ColorState)Enum.Parse(typeof(ColorState), state.Name);
-				}
-			}
-			base.ApplyState(state);
 		}
 		private StateSave GetCurrentValuesOnState(VariableState state)
 		{

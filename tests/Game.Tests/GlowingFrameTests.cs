@@ -156,29 +156,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ApplyingAStateOfTheDataKeepsItsCurrentStateInStep()
-        {
-            mGame.Invoke(() =>
-            {
-                var blue = Box.ElementSave.Categories.Single(item => item.Name == "ColorState").States.Single(item => item.Name == "Blue");
-                var flicker7 = Frame.ElementSave.Categories.Single(item => item.Name == "FlickerState").States.Single(item => item.Name == "Flicker7");
-
-                Box.ApplyState(blue);
-                Frame.ApplyState(flicker7);
-
-                Assert.Equal(GlowingBoxRuntime.ColorState.Blue, Box.CurrentColorStateState);
-                Assert.Equal(224, Piece(Box, "Middle").Red);
-                Assert.Equal(ChatOptionFrameRuntime.FlickerState.Flicker7, Frame.CurrentFlickerStateState);
-                Assert.Equal(576, Piece(Frame, "Left").TextureTop);
-
-                Box.ApplyState(Box.ElementSave.DefaultState);
-                Assert.Equal(GlowingBoxRuntime.VariableState.Default, Box.CurrentVariableState);
-                Assert.Equal(0, Piece(Box, "Middle").Red);
-                Frame.CurrentVariableState = ChatOptionFrameRuntime.VariableState.Default;
-            });
-        }
-
-        [Fact]
         public void Flicker2AnimationStepsUpAndDownTheFlickerStatesAndLoopsUntilStopped()
         {
             mGame.Invoke(() =>
