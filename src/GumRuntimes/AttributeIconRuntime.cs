@@ -17,10 +17,6 @@ namespace AbbatoirIntergrade.GumRuntimes
 			{
 				return mCurrentAttributeTypeState;
 			}
-			set
-			{
-				InterpolateBetween(value, value, 1);
-			}
 		}
 		/// <summary>Each attribute shows its own row of the icon column on the sheet.</summary>
 		public void InterpolateBetween (AttributeType firstState, AttributeType secondState, float interpolationValue)
