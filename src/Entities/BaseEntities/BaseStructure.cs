@@ -8,13 +8,10 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
     /// </summary>
     public class BaseStructure : PositionedObject, IDestroyable
     {
-        public static string ContentManagerName { get; set; }
-
         public bool Visible { get; set; } = true;
 
         public BaseStructure(string contentManagerName, bool addToManagers) : base()
         {
-            ContentManagerName = contentManagerName;
             if (addToManagers)
             {
                 AddToManagers(null);

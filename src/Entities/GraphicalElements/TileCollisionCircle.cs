@@ -5,13 +5,11 @@ namespace AbbatoirIntergrade.Entities.GraphicalElements
 
     public class TileCollisionCircle : PositionedObject, IDestroyable, FlatRedBall.Performance.IPoolable
     {
-        public static string ContentManagerName { get; set; }
         public int Index { get; set; }
         public bool Used { get; set; }
 
         public TileCollisionCircle(string contentManagerName, bool addToManagers) : base()
         {
-            ContentManagerName = contentManagerName;
             if (addToManagers)
             {
                 AddToManagers(null);

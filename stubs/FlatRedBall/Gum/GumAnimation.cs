@@ -11,12 +11,8 @@ namespace FlatRedBall.Gum.Animation
 
         public GumAnimation(float length, Func<object, IEnumerable<Instruction>> getInstructions)
         {
-            Length = length;
             mGetInstructions = getInstructions;
         }
-
-        /// <summary>Seconds that one run of the animation takes.</summary>
-        public float Length { get; }
 
         /// <summary>Queues the animation's instructions; each carries this animation as its target.</summary>
         public void Play()
