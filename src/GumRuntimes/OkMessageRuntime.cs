@@ -1,21 +1,4 @@
-using System.Linq;
-
 namespace AbbatoirIntergrade.GumRuntimes
 {
-	public partial class OkMessageRuntime : ContainerRuntime
-	{
-		public OkMessageRuntime (bool fullInstantiation = true, bool tryCreateFormsObject = true)
-			: base(false, tryCreateFormsObject)
-		{
-			if (fullInstantiation)
-			{
-				Gum.DataTypes.ElementSave elementSave = Gum.Managers.ObjectFinder.Self.GumProjectSave.Components.First(item => item.Name == "infodisplays/OkMessage");
-				this.ElementSave = elementSave;
-				string oldDirectory = FlatRedBall.IO.FileManager.RelativeDirectory;
-				FlatRedBall.IO.FileManager.RelativeDirectory = FlatRedBall.IO.FileManager.GetDirectory(Gum.Managers.ObjectFinder.Self.GumProjectSave.FullFileName);
-				GumRuntime.ElementSaveExtensions.SetGraphicalUiElement(elementSave, this, RenderingLibrary.SystemManagers.Default);
-				FlatRedBall.IO.FileManager.RelativeDirectory = oldDirectory;
-			}
-		}
-	}
+	public partial class OkMessageRuntime : ContainerRuntime { }
 }
