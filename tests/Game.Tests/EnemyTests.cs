@@ -10,6 +10,7 @@ using FlatRedBall.Instructions;
 using FlatRedBall.Math;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Screens;
+using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
 
@@ -354,6 +355,51 @@ namespace Game.Tests
                 {
                     cow.Destroy();
                     new[] { world, darkness, hud }.ToList().ForEach(SpriteManager.RemoveLayer);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReAddedEnemyGoesBackOnTheLayerItWasAddedTo()
+        {
+            mGame.Invoke(() =>
+            {
+                var darkness = SpriteManager.AddLayer();
+                var hud = SpriteManager.AddLayer();
+                var cow = Cow1EnemyFactory.CreateNew(darkness);
+                try
+                {
+                    cow.RemoveFromManagers();
+                    cow.ReAddToManagers(hud);
+
+                    Assert.Equal(new[] { cow.ShadowSprite, cow.SpriteInstance, cow.LightSprite }, darkness.Sprites);
+                    Assert.Equal(new PositionedObject[] { cow.AxisAlignedRectangleInstance }, darkness.Shapes);
+                    Assert.Empty(hud.Sprites);
+                }
+                finally
+                {
+                    cow.Destroy();
+                    new[] { darkness, hud }.ToList().ForEach(SpriteManager.RemoveLayer);
+                }
+            });
+        }
+
+        [Fact]
+        public void EnemySheetsStayInTheGlobalContentManagerAfterAScreensEnemy()
+        {
+            mGame.Invoke(() =>
+            {
+                new Pig2Enemy(Screen.ContentManagerName, false);
+                var cow = Cow1EnemyFactory.CreateNew();
+                try
+                {
+                    Assert.Equal(FlatRedBallServices.GlobalContentManager, Cow1Enemy.ContentManagerName);
+                    Assert.Same(FlatRedBallServices.Load<Texture2D>(@"content/entities/baseentities/baseenemy/allparticles.png", FlatRedBallServices.GlobalContentManager),
+                        cow.ShadowSprite.Texture);
+                }
+                finally
+                {
+                    cow.Destroy();
                 }
             });
         }

@@ -317,20 +317,16 @@ namespace Game.Tests
                     Assert.Equal(SoundState.Playing, shot.HitTargetSound.State);
                     Assert.Equal("Impact", shot.SpriteInstance.CurrentChainName);
                     Assert.Equal(1f, shot.SpriteInstance.TextureScale);
-                    var length = shot.SpriteInstance.AnimationChains["Impact"].TotalLength;
-                    var start = TimeManager.CurrentTime;
-                    while (TimeManager.CurrentTime - start < length / 2)
-                    {
-                        mGame.RunFrames(1);
-                    }
-                    // Mid-way: grown but not yet doubled, and faded by as much as it grew.
-                    Assert.InRange(light.TextureScale / startScale, 1.01f, 1.99f);
-                    Assert.Equal(2f, light.TextureScale / startScale + light.Alpha / startAlpha, 4);
-
-                    while (TimeManager.CurrentTime - start < length)
-                    {
-                        mGame.RunFrames(1);
-                    }
+                    // Exponential in-out from 1 to 2 over the Impact chain's 0.3 s, one frame 1/60 s: a third of
+                    // the way (0.1 s) the tween is at 1 + 2^(20/3 - 10) / 2, two thirds at 2 - 2^(-10/3) / 2.
+                    Assert.Equal(.3f, shot.SpriteInstance.AnimationChains["Impact"].TotalLength, 4);
+                    mGame.RunFrames(6);
+                    Assert.Equal(2.0992f, light.TextureScale, 4);
+                    Assert.Equal(.2851f, light.Alpha, 4);
+                    mGame.RunFrames(6);
+                    Assert.Equal(3.9008f, light.TextureScale, 4);
+                    Assert.Equal(.0149f, light.Alpha, 4);
+                    mGame.RunFrames(6);
                     Assert.Equal(2 * startScale, light.TextureScale, 4);
                     Assert.Equal(0f, light.Alpha, 4);
                     mGame.RunFrames(2);
@@ -340,6 +336,27 @@ namespace Game.Tests
                 {
                     shot.Destroy();
                     cow.Destroy();
+                }
+            });
+        }
+
+        [Fact]
+        public void ChemicalShotBuiltByItsConstructorKeepsItsGlow()
+        {
+            mGame.Invoke(() =>
+            {
+                var shot = new ChemicalProjectile("Level1");
+                var next = ChemicalProjectileFactory.CreateNew();
+                try
+                {
+                    Assert.Equal((.3f, -1f), (shot.LightOrShadowSprite.Alpha, shot.LightOrShadowSprite.RelativeZ));
+                    Assert.Equal((.6f, 1f), (shot.SpriteInstance.Alpha, shot.SpriteInstance.RelativeZ));
+                    Assert.Equal((.3f, -1f), (next.LightOrShadowSprite.Alpha, next.LightOrShadowSprite.RelativeZ));
+                }
+                finally
+                {
+                    shot.Destroy();
+                    next.Destroy();
                 }
             });
         }

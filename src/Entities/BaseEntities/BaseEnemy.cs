@@ -87,6 +87,10 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
         {
             ContentManagerName = contentManagerName;
             InitializeEntity(addToManagers);
+            if (addToManagers)
+            {
+                AddToManagers(null);
+            }
         }
 
         protected virtual void InitializeEntity(bool addToManagers)
@@ -104,10 +108,6 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
             StunParticles.Name = "StunParticles";
 
             PostInitialize();
-            if (addToManagers)
-            {
-                AddToManagers(null);
-            }
         }
 
         /// <summary>
@@ -127,7 +127,6 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
 
         public virtual void ReAddToManagers(Layer layerToAddTo)
         {
-            LayerProvidedByContainer = layerToAddTo;
             AddOwnObjectsToManagers();
         }
 
@@ -247,6 +246,7 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
             {
                 throw new System.ArgumentException("contentManagerName cannot be empty or null");
             }
+            contentManagerName = FlatRedBallServices.GlobalContentManager;
             ContentManagerName = contentManagerName;
             if (LoadedContentManagers.Contains(contentManagerName) == false)
             {

@@ -59,6 +59,10 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
         {
             ContentManagerName = contentManagerName;
             InitializeEntity(addToManagers);
+            if (addToManagers)
+            {
+                AddToManagers(null);
+            }
         }
 
         protected virtual void InitializeEntity(bool addToManagers)
@@ -72,10 +76,6 @@ namespace AbbatoirIntergrade.Entities.BaseEntities
             mCircleInstance.Name = "CircleInstance";
 
             PostInitialize();
-            if (addToManagers)
-            {
-                AddToManagers(null);
-            }
         }
 
         public virtual void PostInitialize()
