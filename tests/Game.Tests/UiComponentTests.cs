@@ -6,6 +6,7 @@ using FlatRedBall.Gui;
 using FlatRedBall.Instructions;
 using Gum.DataTypes;
 using Gum.Wireframe;
+using Microsoft.Xna.Framework.Input;
 using RenderingLibrary;
 using RenderingLibrary.Graphics;
 using StateInterpolationPlugin;
@@ -125,21 +126,37 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void CloseChatButtonHighlightsWhileTheCursorIsOnIt()
+        public void MouseRollsOnAndOffTheScreensButtonsAndPushesTheReadyButton()
         {
             mGame.Invoke(() =>
             {
-                var button = Get<CloseChatButtonRuntime>("CloseChatButtonInstance");
-                var sprite = Child<SpriteRuntime>(button, "SpriteInstance");
-                Assert.Equal((255, 0, 0), (sprite.Red, sprite.Green, sprite.Blue));
+                var closeChat = Get<CloseChatButtonRuntime>("CloseChatButtonInstance");
+                var closeChatSprite = Child<SpriteRuntime>(closeChat, "SpriteInstance");
+                var ready = Get<ReadyButtonRuntime>("ReadyButtonInstance");
+                var dropDown = Get<DropDownRuntime>("DropDownInstance");
+                var cursor = GuiManager.Cursor;
+                void MoveMouse(int x, int y, ButtonState left = ButtonState.Released) => cursor.Update(
+                    new MouseState(x, y, 0, left, ButtonState.Released, ButtonState.Released, ButtonState.Released, ButtonState.Released));
 
-                GuiManager.Cursor.WindowOver = button;
-                Assert.Equal(CloseChatButtonRuntime.Highlight.Highlighted, button.CurrentHighlightState);
-                Assert.Equal(69, sprite.Green);
+                MoveMouse(430, 40);
+                Assert.Same(closeChat, cursor.WindowOver);
+                Assert.Equal((255, 69, 0), (closeChatSprite.Red, closeChatSprite.Green, closeChatSprite.Blue));
+                MoveMouse(5, 5);
+                Assert.Null(cursor.WindowOver);
+                Assert.Equal(0, closeChatSprite.Green);
 
-                GuiManager.Cursor.WindowOver = null;
-                Assert.Equal(CloseChatButtonRuntime.Highlight.NotHighlighted, button.CurrentHighlightState);
-                Assert.Equal(0, sprite.Green);
+                MoveMouse(300, 180);
+                Assert.Equal(ReadyButtonRuntime.ButtonCategory.Highlighted, ready.CurrentButtonCategoryState);
+                MoveMouse(300, 180, ButtonState.Pressed);
+                Assert.Equal(ReadyButtonRuntime.ButtonCategory.Pushed, ready.CurrentButtonCategoryState);
+                Assert.Equal((0, 250, 154), (ready.ReadyTextRed, ready.ReadyTextGreen, ready.ReadyTextBlue));
+                MoveMouse(5, 5);
+                Assert.Equal(ReadyButtonRuntime.ButtonCategory.Enabled, ready.CurrentButtonCategoryState);
+
+                MoveMouse(690, 60);
+                Assert.Equal(DropDownRuntime.ComboBoxCategory.Highlighted, dropDown.CurrentComboBoxCategoryState);
+                MoveMouse(0, 0);
+                Assert.Equal(DropDownRuntime.ComboBoxCategory.Enabled, dropDown.CurrentComboBoxCategoryState);
             });
         }
 
@@ -208,14 +225,12 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DropDownBuildsItsComboBoxOverItselfOnlyWhenAsked()
+        public void DropDownSetsItsTextAndBuildsItsComboBoxOnlyWhenAsked()
         {
             mGame.Invoke(() =>
             {
                 var dropDown = Get<DropDownRuntime>("DropDownInstance");
                 var text = Child<TextRuntime>(dropDown, "TextInstance");
-                Assert.Same(dropDown, dropDown.FormsControl.Visual);
-                Assert.Same(dropDown.FormsControl, dropDown.FormsControlAsObject);
                 Assert.Equal(("../globalcontent/Font50MoireExtraBold.fnt", 0.5f), (text.CustomFontFile, text.FontScale));
                 dropDown.StopAnimations();
 
@@ -297,31 +312,28 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ReadyButtonIsAFormsButtonWhoseTextPropertiesRaiseTheirEvents()
+        public void ReadyButtonTextPropertiesRaiseTheirEvents()
         {
             mGame.Invoke(() =>
             {
                 var button = Get<ReadyButtonRuntime>("ReadyButtonInstance");
                 var text = Child<TextRuntime>(button, "TextInstance");
-                Assert.Same(button, button.FormsControl.Visual);
-                Assert.Same(button.FormsControl, button.FormsControlAsObject);
                 Assert.Equal("READY", text.Text);
-
-                button.CurrentButtonCategoryState = ReadyButtonRuntime.ButtonCategory.Pushed;
-                Assert.Equal((0, 250, 154), (button.ReadyTextRed, button.ReadyTextGreen, button.ReadyTextBlue));
 
                 var raised = new System.Collections.Generic.List<string>();
                 button.ReadyTextRedChanged += (sender, args) => raised.Add("Red");
                 button.ReadyTextGreenChanged += (sender, args) => raised.Add("Green");
                 button.ReadyTextBlueChanged += (sender, args) => raised.Add("Blue");
                 button.ReadyTextScaleChanged += (sender, args) => raised.Add("Scale");
-                button.ReadyTextRed = 0;
+                button.CurrentButtonCategoryState = ReadyButtonRuntime.ButtonCategory.Enabled;
                 button.ReadyTextRed = 255;
-                button.ReadyTextGreen = 255;
-                button.ReadyTextBlue = 255;
+                button.ReadyTextRed = 0;
+                button.ReadyTextGreen = 250;
+                button.ReadyTextBlue = 154;
                 button.ReadyTextScale = 2;
                 Assert.Equal(new[] { "Red", "Green", "Blue", "Scale" }, raised);
-                Assert.Equal(2f, text.FontScale);
+                Assert.Equal((0, 250, 154, 2f), (text.Red, text.Green, text.Blue, text.FontScale));
+                button.CurrentButtonCategoryState = ReadyButtonRuntime.ButtonCategory.Enabled;
                 button.ReadyTextScale = 1;
             });
         }
