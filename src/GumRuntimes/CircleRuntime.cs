@@ -623,8 +623,8 @@ namespace AbbatoirIntergrade.GumRuntimes
             }
             set
             {
-                mWidth = value / 2.0f;
-                mHeight = value / 2.0f;
+                mWidth = value * 2.0f;
+                mHeight = value * 2.0f;
                 ContainedCircle.Radius = value;
             }
         }

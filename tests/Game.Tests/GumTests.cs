@@ -92,6 +92,7 @@ namespace Game.Tests
                 var circle = (CircleRuntime)GumScreen.GetGraphicalUiElementByName("CircleInstance");
                 circle.Radius = 6;
                 circle.Red = 55;
+                Assert.Equal(new[] { 12f, 12f }, new[] { circle.Width, circle.Height });
 
                 circle.InterpolateTo(CircleRuntime.VariableState.Default, 1, InterpolationType.Linear, Easing.Out);
                 mGame.RunFrames(30);
